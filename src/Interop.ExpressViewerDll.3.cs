@@ -212,6 +212,41 @@ namespace ExpressViewerDll
         [DispId(1014)]
         public virtual extern void SaveWorkspaceLayoutFile([In()] [MarshalAs(UnmanagedType.BStr)] string newFilePath);
         
+        public virtual extern event IAdViewerEvents_OnSelectObjectExEventHandler OnSelectObjectEx;
+        public virtual extern event IAdViewerEvents_OnInternalEventGroupEventHandler OnInternalEventGroup;
+        public virtual extern event IAdViewerEvents_OnBeginDrawEventHandler OnBeginDraw;
+        public virtual extern event IAdViewerEvents_OnEndDrawEventHandler OnEndDraw;
+        public virtual extern event IAdViewerEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event IAdViewerEvents_OnLButtonDownEventHandler OnLButtonDown;
+        public virtual extern event IAdViewerEvents_OnLButtonUpEventHandler OnLButtonUp;
+        public virtual extern event IAdViewerEvents_OnLButtonDblClickEventHandler OnLButtonDblClick;
+        public virtual extern event IAdViewerEvents_OnMButtonDownEventHandler OnMButtonDown;
+        public virtual extern event IAdViewerEvents_OnMButtonUpEventHandler OnMButtonUp;
+        public virtual extern event IAdViewerEvents_OnMButtonDblClickEventHandler OnMButtonDblClick;
+        public virtual extern event IAdViewerEvents_OnRButtonDownEventHandler OnRButtonDown;
+        public virtual extern event IAdViewerEvents_OnRButtonUpEventHandler OnRButtonUp;
+        public virtual extern event IAdViewerEvents_OnRButtonDblClickEventHandler OnRButtonDblClick;
+        public virtual extern event IAdViewerEvents_OnMouseWheelEventHandler OnMouseWheel;
+        public virtual extern event IAdViewerEvents_OnExecuteURLEventHandler OnExecuteURL;
+        public virtual extern event IAdViewerEvents_OnOverURLEventHandler OnOverURL;
+        public virtual extern event IAdViewerEvents_OnLeaveURLEventHandler OnLeaveURL;
+        public virtual extern event IAdViewerEvents_OnKeyDownEventHandler OnKeyDown;
+        public virtual extern event IAdViewerEvents_OnKeyUpEventHandler OnKeyUp;
+        public virtual extern event IAdViewerEvents_OnOverObjectEventHandler OnOverObject;
+        public virtual extern event IAdViewerEvents_OnLeaveObjectEventHandler OnLeaveObject;
+        public virtual extern event IAdViewerEvents_OnSelectObjectEventHandler OnSelectObject;
+        public virtual extern event IAdViewerEvents_OnBeginLoadItemEventHandler OnBeginLoadItem;
+        public virtual extern event IAdViewerEvents_OnEndLoadItemEventHandler OnEndLoadItem;
+        public virtual extern event IAdViewerEvents_OnShowUiItemEventHandler OnShowUiItem;
+        public virtual extern event IAdViewerEvents_OnUpdateUiItemEventHandler OnUpdateUiItem;
+        public virtual extern event IAdViewerEvents_OnCommandEventHandler OnCommand;
+        public virtual extern event IAdViewerEvents_OnInitLoadItemEventHandler OnInitLoadItem;
+        public virtual extern event IAdViewerEvents_OnUnloadItemEventHandler OnUnloadItem;
+        public virtual extern event IAdViewerEvents_OnEventGroupEventHandler OnEventGroup;
+        public virtual extern event IAdViewerEvents_OnExecuteCommandExEventHandler OnExecuteCommandEx;
+        public virtual extern event IAdViewerEvents_OnOverObjectExEventHandler OnOverObjectEx;
+        public virtual extern event IAdViewerEvents_OnLeaveObjectExEventHandler OnLeaveObjectEx;
+        
         /// <summary>
         /// OLE_COLOR values travel as a 32-bit uint laid out as 0x00BBGGRR for plain colours, with
         /// red in the low byte. For example, red 255, green 128, blue 0 gives 0x000080FF. A high

@@ -3,7 +3,8 @@ using ExpressViewerDll;
 using ExpressViewerDll.Stubs;
 
 // Opens the document named by the first argument in the viewer control, runs each further
-// argument as a viewer command, and prints what the viewer received.
+// argument as a viewer command, and prints what the viewer received; then it listens for clicks
+// and shows one arriving.
 class Program
 {
     static void Main(string[] args)
@@ -22,5 +23,10 @@ class Program
         {
             Console.WriteLine(call);
         }
+
+        // Under Mono, events are reached through ComEvents (see README), not control.OnLButtonDown.
+        IAdViewerEvents_Event events = ComEvents.Of<IAdViewerEvents_Event>(control);
+        events.OnLButtonDown += (x, y, handled) => Console.WriteLine("OnLButtonDown at " + x + ", " + y);
+        viewer.Raise(sink => sink.OnLButtonDown(120, 80, false));
     }
 }

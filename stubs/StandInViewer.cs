@@ -1,20 +1,23 @@
 // Stand-in for the viewer's COM server and renderer, which Linux doesn't have. It renders nothing:
 // each property keeps what is assigned to it, each method records its name and arguments in Calls,
-// SaveAs copies the document at SourcePath, and get_ProductVersion answers Version. Register()
+// SaveAs copies the document at SourcePath, and get_ProductVersion answers Version. It is also the
+// connection point for IAdViewerEvents: Raise sends a notification to every advised sink. Register()
 // hands its activator to the stand-in ole32 (ole32.c), so that `new CExpressViewerControlClass()`
 // and `new CDwfOLEserverClass()` get a new StandInViewer through CoCreateInstance.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace ExpressViewerDll.Stubs
 {
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public class StandInViewer : IAdDwfViewer3, IAdDwfViewer2, IAdDwfViewer, IAdViewer, IAdOptionsTabs, IAdServiceHandler2, IAdServiceHandler, IAdStreamLength
+    public class StandInViewer : IAdDwfViewer3, IAdDwfViewer2, IAdDwfViewer, IAdViewer, IAdOptionsTabs, IAdServiceHandler2, IAdServiceHandler, IAdStreamLength, IConnectionPointContainer, IConnectionPoint
     {
         private const int REGDB_E_CLASSNOTREG = unchecked((int)0x80040154);
+        private const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
 
         private delegate int Activator(ref Guid clsid, ref Guid iid, out IntPtr unknown);
 
@@ -29,6 +32,11 @@ namespace ExpressViewerDll.Stubs
         public readonly List<string> Calls = new List<string>();
 
         public string Version = "1.0.0";
+
+        /// <summary>The advised IAdViewerEvents sinks, by cookie.</summary>
+        public readonly Dictionary<int, IAdViewerEvents> Sinks = new Dictionary<int, IAdViewerEvents>();
+
+        private int lastCookie;
 
         [DllImport("ole32.dll")]
         private static extern void RegisterActivator(Activator create);
@@ -159,6 +167,55 @@ namespace ExpressViewerDll.Stubs
         {
             Record("get_ProductVersion", bProduct);
             return Version;
+        }
+
+        /// <summary>Sends a notification to every advised sink, as the viewer does on a click or a key.</summary>
+        public void Raise(Action<IAdViewerEvents> notification)
+        {
+            foreach (IAdViewerEvents sink in new List<IAdViewerEvents>(Sinks.Values))
+            {
+                notification(sink);
+            }
+        }
+
+        public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
+        {
+            if (riid != typeof(IAdViewerEvents).GUID)
+            {
+                throw new COMException("No connection point for " + riid, CONNECT_E_NOCONNECTION);
+            }
+            ppCP = this;
+        }
+
+        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void GetConnectionInterface(out Guid pIID)
+        {
+            pIID = typeof(IAdViewerEvents).GUID;
+        }
+
+        public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC)
+        {
+            ppCPC = this;
+        }
+
+        public void Advise(object pUnkSink, out int pdwCookie)
+        {
+            pdwCookie = ++lastCookie;
+            Sinks.Add(pdwCookie, (IAdViewerEvents)pUnkSink);
+        }
+
+        public void Unadvise(int dwCookie)
+        {
+            Sinks.Remove(dwCookie);
+        }
+
+        public void EnumConnections(out IEnumConnections ppEnum)
+        {
+            throw new NotImplementedException();
         }
     }
 }

@@ -87,7 +87,7 @@ namespace ExpressViewerDll.Tests
         }
 
         [Fact]
-        public void AnsweredServiceRequests()
+        public void AnswersServiceRequests()
         {
             CExpressViewerControlClass control = new CExpressViewerControlClass();
             StandInViewer viewer = Made();

@@ -51,15 +51,14 @@ namespace ExpressViewerDll.Tests
         [Fact]
         public void RemovingAHandlerNeverAddedChangesNothing()
         {
-            events.OnKeyUp += (keyCode, handled) => heard.Add("added");
-
-            events.OnKeyUp += (keyCode, handled) => heard.Add("never removed");
-            events.OnKeyUp -= (keyCode, handled) => heard.Add("never added");
             events.OnLeaveURL -= (x, y, link) => heard.Add("never added");
+            events.OnKeyUp += (keyCode, handled) => heard.Add("key " + keyCode);
+            events.OnKeyUp -= (keyCode, handled) => heard.Add("never added");
+
             viewer.Raise(sink => sink.OnKeyUp(13, false));
 
-            Assert.Equal(new[] { "added", "never removed" }, heard);
-            Assert.Equal(2, viewer.Sinks.Count);
+            Assert.Equal(new[] { "key 13" }, heard);
+            Assert.Single(viewer.Sinks);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace ExpressViewerDll
 
         private void UnadviseSink(Func<IAdViewerEvents_SinkHelper, Delegate> field, Delegate handler)
         {
-            IAdViewerEvents_SinkHelper sink = m_aEventSinkHelpers.Find(s => Equals(field(s), handler));
+            IAdViewerEvents_SinkHelper sink = m_aEventSinkHelpers.Find(s => field(s) != null && field(s).Equals(handler));
             if (sink == null)
             {
                 return;

@@ -54,6 +54,7 @@ namespace ExpressViewerDll.Tests
             events.OnLeaveURL -= (x, y, link) => heard.Add("never added");
             events.OnKeyUp += (keyCode, handled) => heard.Add("key " + keyCode);
             events.OnKeyUp -= (keyCode, handled) => heard.Add("never added");
+            events.OnLButtonDown -= null;
 
             viewer.Raise(sink => sink.OnKeyUp(13, false));
 

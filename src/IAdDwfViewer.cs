@@ -4,7 +4,7 @@ namespace ExpressViewerDll
 {
     [ComImport]
     [Guid("FAB036A5-5948-4694-B2C6-77318B83574B")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAdDwfViewer3
     {
         [DispId(101)]
@@ -120,7 +120,7 @@ namespace ExpressViewerDll
 
     [ComImport]
     [Guid("B1408160-3C8B-4BB5-8667-0B703CE1731C")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAdDwfViewer2
     {
         [ComAliasName("stdole.OLE_COLOR")]
@@ -572,7 +572,7 @@ namespace ExpressViewerDll
 
     [ComImport]
     [Guid("3F744895-874F-4169-9368-7AB86C25998E")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAdDwfViewer
     {
         [ComAliasName("stdole.OLE_COLOR")]
@@ -998,7 +998,7 @@ namespace ExpressViewerDll
 
     [ComImport]
     [Guid("DF928C92-AA24-47DD-AF88-116737D3BFF6")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAdOptionsTabs
     {
         void UpdateOptions();
@@ -1006,7 +1006,7 @@ namespace ExpressViewerDll
 
     [ComImport]
     [Guid("4287357E-7265-4BBA-BB03-0DEFF4FA7FC8")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAdServiceHandler2
     {
         void RequestService([In()] ushort usService, [In()] [MarshalAs(UnmanagedType.Struct)] ref object pvArg);
@@ -1016,7 +1016,7 @@ namespace ExpressViewerDll
 
     [ComImport]
     [Guid("2987D344-6CC5-4B59-AE22-BA78A4C75DE4")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAdServiceHandler
     {
         void RequestService([In()] ushort usService, [In()] [MarshalAs(UnmanagedType.Struct)] ref object pvArg);
@@ -1024,14 +1024,14 @@ namespace ExpressViewerDll
 
     [ComImport]
     [Guid("8F58FCAB-BFA9-4CCF-AB67-6421C295A0A1")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAdStreamLength
     {
     }
 
     [ComImport]
     [Guid("09B6A066-CA72-429E-B071-CA41B62A1A06")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAdEventRelayer
     {
     }

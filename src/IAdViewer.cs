@@ -4,7 +4,7 @@ namespace ExpressViewerDll
 {
     [ComImport]
     [Guid("5A739E90-3929-4E3F-8EFE-9DBF1A0BC4AB")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAdViewer
     {
         [DispId(101)]

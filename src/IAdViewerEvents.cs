@@ -5,7 +5,7 @@ namespace ExpressViewerDll
     [ComImport]
     [Guid("7571195E-C1EE-4CBB-B9C8-E88FB104D113")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IAdViewerEvents
     {
         void OnSelectObjectEx(object eventArgs);
@@ -81,7 +81,7 @@ namespace ExpressViewerDll
 
     [ComEventInterface(typeof(IAdViewerEvents), typeof(IAdViewerEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IAdViewerEvents_Event
     {
         event IAdViewerEvents_OnSelectObjectExEventHandler OnSelectObjectEx;

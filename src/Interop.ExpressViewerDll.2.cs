@@ -13,7 +13,7 @@ namespace ExpressViewerDll
 	/// </summary>
 	[ComImport]
 	[Guid("928C0C4B-B94A-4A12-93CE-7C4055A856F9")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class CDwfOLEserverClass : IAdViewer, CDwfOLEserver
 	{

@@ -7,12 +7,12 @@ namespace ExpressViewerDll
     /// <summary>
     /// Runtime-callable wrapper for the viewer's COM class. Creating it with new calls
     /// CoCreateInstance on the Guid below. The viewer's COM server therefore has to be registered
-    /// on the machine, and if it is not, the constructor throws a COMException. TypeLibType value 2
+    /// on the machine, and if it is not, the constructor throws a COMException. TypeLibType FCanCreate
     /// is the creatable flag carried over from the type library. ClassInterface None stops the
     /// runtime from generating a class interface of its own, so the object is reached only through
     /// the interfaces listed on the class.
     /// </summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("A662DA7E-CCB7-4743-B71A-D817F6D575DF")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
